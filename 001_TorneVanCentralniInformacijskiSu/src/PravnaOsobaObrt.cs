@@ -1,0 +1,110 @@
+namespace TorneVan.CentralniInformacijskiSustav {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PravnaOsobaObrt", Namespace="http://schemas.datacontract.org/2004/07/eONTO.ExternWCFServices")]
+    [System.SerializableAttribute()]
+    public class PravnaOsobaObrt : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private bool AktivanField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MBField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NazivField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string OIBField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int TipField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool Aktivan {
+            get {
+                return this.AktivanField;
+            }
+            set {
+                if ((this.AktivanField.Equals(value) != true)) {
+                    this.AktivanField = value;
+                    this.RaisePropertyChanged("Aktivan");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string MB {
+            get {
+                return this.MBField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MBField, value) != true)) {
+                    this.MBField = value;
+                    this.RaisePropertyChanged("MB");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Naziv {
+            get {
+                return this.NazivField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NazivField, value) != true)) {
+                    this.NazivField = value;
+                    this.RaisePropertyChanged("Naziv");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string OIB {
+            get {
+                return this.OIBField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.OIBField, value) != true)) {
+                    this.OIBField = value;
+                    this.RaisePropertyChanged("OIB");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Tip {
+            get {
+                return this.TipField;
+            }
+            set {
+                if ((this.TipField.Equals(value) != true)) {
+                    this.TipField = value;
+                    this.RaisePropertyChanged("Tip");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
