@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using eOnto;
@@ -15,6 +16,8 @@ namespace TorneVan.Tests
     {
         public static readonly PravnaOsobaObrt Alfa = new PravnaOsobaObrt { Tip = 1, OIB = "11111111111", MB = "01111111", Naziv = "Alfa d.o.o.", Aktivan = true };
         public static readonly PravnaOsobaObrt Beta = new PravnaOsobaObrt { Tip = 2, OIB = "22222222222", MB = "02222222", Naziv = "Beta obrt", Aktivan = false };
+
+        public static readonly string DugiNaziv = new string('n', 300);
 
         readonly Process process;
         readonly string registryFile = Path.GetTempFileName();
@@ -43,8 +46,28 @@ namespace TorneVan.Tests
 
         static Registar Registry()
         {
+            List<KljucniBrojOtpada> kljucniBrojevi = new List<KljucniBrojOtpada>
+            {
+                new KljucniBrojOtpada { ID = 1, Oznaka = "123456", OznakaZapisa = "12 34 56*", Naziv = DugiNaziv, Aktivan = true, Komunalni = true, Opasni = false },
+                new KljucniBrojOtpada { ID = 2, Oznaka = "1", OznakaZapisa = "1", Naziv = "Kratki", Aktivan = true, Komunalni = false, Opasni = true },
+                new KljucniBrojOtpada { ID = 3, Oznaka = "99", OznakaZapisa = "99 99 99", Naziv = "Neaktivan", Aktivan = false }
+            };
+            for (int id = 4; id <= 120; id++)
+                kljucniBrojevi.Add(new KljucniBrojOtpada { ID = id, Oznaka = "010101", OznakaZapisa = "01 01 01", Naziv = "Otpad " + id, Aktivan = true });
+
             return new Registar
             {
+                KljucniBrojeviOtpada = kljucniBrojevi.ToArray(),
+                Nkd = new[] { new NKD { ID = 1, Oznaka = "38.11", Naziv = DugiNaziv }, new NKD { ID = 2, Oznaka = "49.41", Naziv = "Prijevoz" } },
+                TipoviOtpada = new[] { new TipOtpada { TipOtpadaID = 1, Naziv = "Proizvodni", Aktivan = true }, new TipOtpada { TipOtpadaID = 2, Naziv = "Stari", Aktivan = false }, new TipOtpada { TipOtpadaID = 3, Aktivan = true } },
+                HOznake = new[] { new HOznaka { OznakaHID = 1, Sifra = "HP1", Naziv = "Eksplozivno", Aktivan = true }, new HOznaka { OznakaHID = 2, Sifra = "HP2", Naziv = "Staro", Aktivan = false }, new HOznaka { OznakaHID = 3, Sifra = "HP3", Aktivan = true } },
+                FizikalnaSvojstvaOtpada = new[] { new FizikalnoSvojstvoOtpada { FizikalnoSvojstvoOtpadaID = 1, Naziv = "Kruto", Aktivan = true }, new FizikalnoSvojstvoOtpada { FizikalnoSvojstvoOtpadaID = 2, Naziv = "Staro", Aktivan = false }, new FizikalnoSvojstvoOtpada { FizikalnoSvojstvoOtpadaID = 3, Aktivan = true } },
+                NaciniPakiranjaOtpada = new[] { new NacinPakiranjaOtpada { NacinPakiranjaOtpadaID = 1, Naziv = "Bacva", Aktivan = true }, new NacinPakiranjaOtpada { NacinPakiranjaOtpadaID = 2, Naziv = "Staro", Aktivan = false }, new NacinPakiranjaOtpada { NacinPakiranjaOtpadaID = 3, Aktivan = true } },
+                NaciniPrijevoza = new[] { new NacinPrijevoza { NacinPrijevozaID = 1, Naziv = "Cestovni", Aktivan = true }, new NacinPrijevoza { NacinPrijevozaID = 2, Naziv = "Staro", Aktivan = false }, new NacinPrijevoza { NacinPrijevozaID = 3, Aktivan = true } },
+                VrsteDjelatnosti = new[] { new VrstaDjelatnosti { VrstaDjelatnostiID = 1, Naziv = "Sakupljac", Aktivan = true }, new VrstaDjelatnosti { VrstaDjelatnostiID = 2, Naziv = "Staro", Aktivan = false }, new VrstaDjelatnosti { VrstaDjelatnostiID = 3, Aktivan = true } },
+                Zupanije = new[] { new NaseljeJLSZupanija { ID = 1, Naziv = "Istarska" }, new NaseljeJLSZupanija { ID = 3 } },
+                OpcineGradovi = new[] { new NaseljeJLSZupanija { ID = 10, Naziv = "Sv. Ivan'", ZupanijaID = 1 } },
+                Naselja = new[] { new NaseljeJLSZupanija { ID = 100, Naziv = "D'Ivan", ZupanijaID = 1, OpcinaGradID = 10 } },
                 PravneOsobe = new[] { Alfa, Beta },
                 Lokacije = new[]
                 {
