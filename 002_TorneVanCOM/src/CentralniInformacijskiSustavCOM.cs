@@ -1399,9 +1399,11 @@ namespace TorneVan.COM
         }
 
         /// <summary>
-        /// Builds an empty PrateciListInput and never reads ploinputdetalji, so the service
-        /// receives no caller data. The returned layout is the same 179-slot layout as
-        /// DohvatiPLOCOM, and the two methods must be kept in step slot for slot.
+        /// Fills a PrateciListInput from ploinputdetalji, read in the same 179-slot layout that this
+        /// method and DohvatiPLOCOM return (slots 0-4, 68 and 73 have no input member and are not
+        /// read), hands it to the service and returns the new document in that layout. Dates are
+        /// yyyyMMdd, slot 74 "0" means no pickup date, "" leaves a nullable member empty, and slot 24
+        /// holds the comma-separated H-mark IDs. The two methods must be kept in step slot for slot.
         /// </summary>
         public string[] InsertPLOCOM(string username, string token, string[] ploinputdetalji)
         {
@@ -1416,6 +1418,49 @@ namespace TorneVan.COM
             string parooh = "";
 
             PrateciListInput prInput = new PrateciListInput();
+
+            prInput.KolicinaOtpadaKG = decimal.Parse(ploinputdetalji[20]);
+            prInput.KolicinaOtpadaM3 = decimal.Parse(ploinputdetalji[21]);
+            prInput.NacinOdredivanjaMaseID = int.Parse(ploinputdetalji[22]);
+            prInput.TipOtpadaID = int.Parse(ploinputdetalji[23]);
+            prInput.OznakeH = ploinputdetalji[24] == "" ? new int[0] : ploinputdetalji[24].Split(',').Select(int.Parse).ToArray();
+            prInput.FizikalnoSvojstvoOtpadaID = int.Parse(ploinputdetalji[25]);
+            prInput.FizikalnoSvojstvoOtpadaOstalo = ploinputdetalji[26];
+            prInput.NacinPakiranjaOtpadaID = int.Parse(ploinputdetalji[27]);
+            prInput.BrojPakiranja = ploinputdetalji[28] == "" ? (int?)null : int.Parse(ploinputdetalji[28]);
+            prInput.OpisOtpada = ploinputdetalji[29];
+
+            prInput.CustomERPIDPredavatelja = ploinputdetalji[40];
+            prInput.Predavatelj = new PravnaOsobaObrt { Naziv = ploinputdetalji[41], Tip = int.Parse(ploinputdetalji[42]), OIB = ploinputdetalji[43], MB = ploinputdetalji[44] };
+            prInput.PredavateljNKDID = ploinputdetalji[45] == "" ? (int?)null : int.Parse(ploinputdetalji[45]);
+            prInput.KontaktOsobaPredavatelja = ploinputdetalji[46];
+            prInput.KontaktPodaciPredavatelja = ploinputdetalji[47];
+            prInput.OdgovornaOsobaPredavatelja = ploinputdetalji[48];
+            prInput.VrstaDjelatnostiPredavateljId = ploinputdetalji[49] == "" ? (int?)null : int.Parse(ploinputdetalji[49]);
+            prInput.LokacijaPolazistaID = int.Parse(ploinputdetalji[50]);
+            prInput.LokacijaOdredistaID = ploinputdetalji[51] == "" ? (int?)null : int.Parse(ploinputdetalji[51]);
+            prInput.DatumPredaje = DateTime.ParseExact(ploinputdetalji[52], "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
+            prInput.NamjenaPosiljkeID = ploinputdetalji[53] == "" ? (int?)null : int.Parse(ploinputdetalji[53]);
+
+            prInput.CustomERPIDPrijevoznika = ploinputdetalji[60];
+            prInput.Prijevoznik = new PravnaOsobaObrt { Naziv = ploinputdetalji[61], Tip = int.Parse(ploinputdetalji[62]), OIB = ploinputdetalji[63], MB = ploinputdetalji[64] };
+            prInput.PrijevoznikBrojOcevidnika = ploinputdetalji[65];
+            prInput.KontaktOsobaPrijevoznika = ploinputdetalji[66];
+            prInput.KontaktPodaciPrijevoznika = ploinputdetalji[67];
+            prInput.VrstaDjelatnostiPrijevoznikId = ploinputdetalji[69] == "" ? (int?)null : int.Parse(ploinputdetalji[69]);
+            prInput.NacinPrijevozaID = int.Parse(ploinputdetalji[70]);
+            prInput.RegistarskaOznaka = ploinputdetalji[71];
+            prInput.PrijevoznikPreuzeo = ploinputdetalji[72];
+            if (ploinputdetalji[74] != "0")
+                prInput.DatumPreuzimanja = DateTime.ParseExact(ploinputdetalji[74], "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
+
+            prInput.CustomERPIDPreuzimatelja = ploinputdetalji[80];
+            prInput.Preuzimatelj = new PravnaOsobaObrt { Naziv = ploinputdetalji[81], Tip = int.Parse(ploinputdetalji[82]), OIB = ploinputdetalji[83], MB = ploinputdetalji[84] };
+            prInput.OvlastPreuzimanjeOtpadaUPosjed = ploinputdetalji[85];
+            prInput.KontaktOsobaPreuzimatelja = ploinputdetalji[86];
+            prInput.KontaktPodaciPreuzimatelja = ploinputdetalji[87];
+            prInput.OdgovornaOsobaPreuzimatelja = ploinputdetalji[88];
+            prInput.VrstaDjelatnostiPreuzimateljId = ploinputdetalji[89] == "" ? (int?)null : int.Parse(ploinputdetalji[89]);
 
             PLOResponse item = clientCOM.InsertPLO(prInput, username, token);
 
