@@ -209,8 +209,7 @@ namespace eOnto
                 PreuzimateljKontaktOsoba = pl.KontaktOsobaPreuzimatelja,
                 PreuzimateljKontaktPodaci = pl.KontaktPodaciPreuzimatelja,
                 PreuzimateljOdgovornaOsoba = pl.OdgovornaOsobaPreuzimatelja,
-                VrstaDjelatnostiPreuzimateljId = pl.VrstaDjelatnostiPreuzimateljId,
-                UnosPrekoWebServisa = true
+                VrstaDjelatnostiPreuzimateljId = pl.VrstaDjelatnostiPreuzimateljId
             };
             prateciListovi.Add(novi);
             return new PLOResponse { PrateciList = novi };
