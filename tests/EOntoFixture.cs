@@ -10,7 +10,7 @@ namespace TorneVan.Tests
 {
     /// <summary>
     /// Starts the eONTO stand-in (stubs/eOnto) as its own process on the registry below, at the
-    /// address of App.config, and ends it when the tests are done.
+    /// address of App.config, and ends it when the tests are done; a test may stop and start it.
     /// </summary>
     public class EOntoFixture : IDisposable
     {
@@ -19,14 +19,18 @@ namespace TorneVan.Tests
 
         public static readonly string DugiNaziv = new string('n', 300);
 
-        readonly Process process;
+        Process process;
         readonly string registryFile = Path.GetTempFileName();
 
         public EOntoFixture()
         {
             using (FileStream file = File.Create(registryFile))
                 Registar.Serializer.WriteObject(file, Registry());
+            Start();
+        }
 
+        public void Start()
+        {
             process = Process.Start(new ProcessStartInfo("mono", "eOnto.exe \"" + registryFile + "\"")
             {
                 WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory,
@@ -37,10 +41,15 @@ namespace TorneVan.Tests
                 throw new InvalidOperationException("The eONTO stand-in did not start.");
         }
 
-        public void Dispose()
+        public void Stop()
         {
             process.Kill();
             process.WaitForExit();
+        }
+
+        public void Dispose()
+        {
+            Stop();
             File.Delete(registryFile);
         }
 

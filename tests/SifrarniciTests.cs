@@ -17,9 +17,11 @@ namespace TorneVan.Tests
     public class SifrarniciTests : IDisposable
     {
         readonly string database = Path.GetTempFileName();
+        readonly EOntoFixture eOnto;
 
-        public SifrarniciTests()
+        public SifrarniciTests(EOntoFixture eOnto)
         {
+            this.eOnto = eOnto;
             using (SqliteConnection conn = new SqliteConnection("Data Source=" + database))
             using (SqliteCommand cmd = conn.CreateCommand())
             {
@@ -81,6 +83,26 @@ namespace TorneVan.Tests
 
             Assert.Equal(new[] { "38.11|" + naziv + "|1|" + naziv + "|38.11", "49.41|Prijevoz|2|Prijevoz|49.41" },
                 Rows("SELECT * FROM OTPADTNKD ORDER BY OTPADTNKD_ONTO_ID"));
+        }
+
+        [Fact]
+        public void Refresh_WhenTheServiceFailsAfterTheDelete_KeepsTheOldRows_AndCanRunAgain()
+        {
+            Assert.Equal(1, Com("ACCESS").GetNkdCOM("korisnik", "token"));
+
+            eOnto.Stop();
+            try
+            {
+                Assert.ThrowsAny<Exception>(() => Com("ACCESS").GetNkdCOM("korisnik", "token"));
+            }
+            finally
+            {
+                eOnto.Start();
+            }
+
+            Assert.Equal(2, Rows("SELECT * FROM OTPADTNKD").Count);
+            Assert.Equal(1, Com("ACCESS").GetNkdCOM("korisnik", "token"));
+            Assert.Equal(2, Rows("SELECT * FROM OTPADTNKD").Count);
         }
 
         public static IEnumerable<object[]> OneCallLists()

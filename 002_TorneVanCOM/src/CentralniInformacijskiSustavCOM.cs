@@ -38,7 +38,7 @@ namespace TorneVan.COM
             int lLimit = 100;
             int lOffset = 0;
 
-            OleDbConnection conn = new OleDbConnection();
+            using OleDbConnection conn = new OleDbConnection();
 
             // Any provider value other than exactly "MSSQL" selects the Jet (Access) branch. That
             // branch ignores the catalog and the user name.
@@ -58,15 +58,16 @@ namespace TorneVan.COM
             }
 
 
-            // The connection is closed only on the normal path. If an exception is thrown before
-            // conn.Close, the connection is not closed here.
+            // The connection and the command are released when the method ends, also when an
+            // exception is thrown.
             conn.Open();
 
-            OleDbCommand cmd = new OleDbCommand();
+            using OleDbCommand cmd = new OleDbCommand();
             // Every refresh deletes the whole local table first, then reinserts from the service.
-            // If a service call fails partway, the table is left partly filled; there is no
-            // transaction around the delete and the inserts.
+            // The delete and the inserts run in one transaction, committed at the end: if a
+            // service call or a row fails partway, the table keeps its old rows.
             cmd.Connection = conn;
+            cmd.Transaction = conn.BeginTransaction();
             cmd.CommandType = CommandType.Text;
             // SQL Server accepts "DELETE table", but Jet needs "DELETE * FROM table", so the
             // statement text differs by provider.
@@ -177,6 +178,7 @@ namespace TorneVan.COM
                 }
             }
 
+            cmd.Transaction.Commit();
             conn.Close();
 
             return 1;
@@ -193,7 +195,7 @@ namespace TorneVan.COM
             int lLimit = 100;
             int lOffset = 0;
 
-            OleDbConnection conn = new OleDbConnection();
+            using OleDbConnection conn = new OleDbConnection();
 
             if (DBDAT_PROVIDER == "MSSQL")
             {
@@ -213,8 +215,9 @@ namespace TorneVan.COM
 
             conn.Open();
 
-            OleDbCommand cmd = new OleDbCommand();
+            using OleDbCommand cmd = new OleDbCommand();
             cmd.Connection = conn;
+            cmd.Transaction = conn.BeginTransaction();
             cmd.CommandType = CommandType.Text;
             if (DBDAT_PROVIDER == "MSSQL")
             {
@@ -269,6 +272,7 @@ namespace TorneVan.COM
                 }
             }
 
+            cmd.Transaction.Commit();
             conn.Close();
 
             return 1;
@@ -281,7 +285,7 @@ namespace TorneVan.COM
             string lOTPADTTOT_ONTO_NAZIV = "";
             int lOTPADTTOT_ONTO_AKTIVAN = 0;
 
-            OleDbConnection conn = new OleDbConnection();
+            using OleDbConnection conn = new OleDbConnection();
 
             if (DBDAT_PROVIDER == "MSSQL")
             {
@@ -301,8 +305,9 @@ namespace TorneVan.COM
 
             conn.Open();
 
-            OleDbCommand cmd = new OleDbCommand();
+            using OleDbCommand cmd = new OleDbCommand();
             cmd.Connection = conn;
+            cmd.Transaction = conn.BeginTransaction();
             cmd.CommandType = CommandType.Text;
             if (DBDAT_PROVIDER == "MSSQL")
             {
@@ -351,6 +356,7 @@ namespace TorneVan.COM
                 }
             }
 
+            cmd.Transaction.Commit();
             conn.Close();
 
             return 1;
@@ -364,7 +370,7 @@ namespace TorneVan.COM
             string lOTPADTHOO_ONTO_NAZIV = "";
             int lOTPADTHOO_ONTO_AKTIVAN = 0;
 
-            OleDbConnection conn = new OleDbConnection();
+            using OleDbConnection conn = new OleDbConnection();
 
             if (DBDAT_PROVIDER == "MSSQL")
             {
@@ -384,8 +390,9 @@ namespace TorneVan.COM
 
             conn.Open();
 
-            OleDbCommand cmd = new OleDbCommand();
+            using OleDbCommand cmd = new OleDbCommand();
             cmd.Connection = conn;
+            cmd.Transaction = conn.BeginTransaction();
             cmd.CommandType = CommandType.Text;
             if (DBDAT_PROVIDER == "MSSQL")
             {
@@ -435,6 +442,7 @@ namespace TorneVan.COM
                 }
             }
 
+            cmd.Transaction.Commit();
             conn.Close();
 
             return 1;
@@ -447,7 +455,7 @@ namespace TorneVan.COM
             string lOTPADTFSO_ONTO_NAZIV = "";
             int lOTPADTFSO_ONTO_AKTIVAN = 0;
 
-            OleDbConnection conn = new OleDbConnection();
+            using OleDbConnection conn = new OleDbConnection();
 
             if (DBDAT_PROVIDER == "MSSQL")
             {
@@ -467,8 +475,9 @@ namespace TorneVan.COM
 
             conn.Open();
 
-            OleDbCommand cmd = new OleDbCommand();
+            using OleDbCommand cmd = new OleDbCommand();
             cmd.Connection = conn;
+            cmd.Transaction = conn.BeginTransaction();
             cmd.CommandType = CommandType.Text;
             if (DBDAT_PROVIDER == "MSSQL")
             {
@@ -512,6 +521,7 @@ namespace TorneVan.COM
                 }
             }
 
+            cmd.Transaction.Commit();
             conn.Close();
 
 
@@ -525,7 +535,7 @@ namespace TorneVan.COM
             string lOTPADTNPO_ONTO_NAZIV = "";
             int lOTPADTNPO_ONTO_AKTIVAN = 0;
 
-            OleDbConnection conn = new OleDbConnection();
+            using OleDbConnection conn = new OleDbConnection();
 
             if (DBDAT_PROVIDER == "MSSQL")
             {
@@ -545,8 +555,9 @@ namespace TorneVan.COM
 
             conn.Open();
 
-            OleDbCommand cmd = new OleDbCommand();
+            using OleDbCommand cmd = new OleDbCommand();
             cmd.Connection = conn;
+            cmd.Transaction = conn.BeginTransaction();
             cmd.CommandType = CommandType.Text;
             if (DBDAT_PROVIDER == "MSSQL")
             {
@@ -590,6 +601,7 @@ namespace TorneVan.COM
                 }
             }
 
+            cmd.Transaction.Commit();
             conn.Close();
 
             return 1;
@@ -602,7 +614,7 @@ namespace TorneVan.COM
             string lOTPADTNPR_ONTO_NAZIV = "";
             int lOTPADTNPR_ONTO_AKTIVAN = 0;
 
-            OleDbConnection conn = new OleDbConnection();
+            using OleDbConnection conn = new OleDbConnection();
 
             if (DBDAT_PROVIDER == "MSSQL")
             {
@@ -622,8 +634,9 @@ namespace TorneVan.COM
 
             conn.Open();
 
-            OleDbCommand cmd = new OleDbCommand();
+            using OleDbCommand cmd = new OleDbCommand();
             cmd.Connection = conn;
+            cmd.Transaction = conn.BeginTransaction();
             cmd.CommandType = CommandType.Text;
             if (DBDAT_PROVIDER == "MSSQL")
             {
@@ -666,6 +679,7 @@ namespace TorneVan.COM
                 }
             }
 
+            cmd.Transaction.Commit();
             conn.Close();
 
             return 1;
@@ -678,7 +692,7 @@ namespace TorneVan.COM
             string lOTPADTVDJ_ONTO_NAZIV = "";
             int lOTPADTVDJ_ONTO_AKTIVAN = 0;
 
-            OleDbConnection conn = new OleDbConnection();
+            using OleDbConnection conn = new OleDbConnection();
 
             if (DBDAT_PROVIDER == "MSSQL")
             {
@@ -698,8 +712,9 @@ namespace TorneVan.COM
 
             conn.Open();
 
-            OleDbCommand cmd = new OleDbCommand();
+            using OleDbCommand cmd = new OleDbCommand();
             cmd.Connection = conn;
+            cmd.Transaction = conn.BeginTransaction();
             cmd.CommandType = CommandType.Text;
             if (DBDAT_PROVIDER == "MSSQL")
             {
@@ -742,6 +757,7 @@ namespace TorneVan.COM
                 }
             }
 
+            cmd.Transaction.Commit();
             conn.Close();
 
             return 1;
@@ -753,7 +769,7 @@ namespace TorneVan.COM
             int lOTPADTZUP_ONTO_ID = 0;
             string lOTPADTZUP_ONTO_NAZIV = "";
 
-            OleDbConnection conn = new OleDbConnection();
+            using OleDbConnection conn = new OleDbConnection();
 
             if (DBDAT_PROVIDER == "MSSQL")
             {
@@ -773,8 +789,9 @@ namespace TorneVan.COM
 
             conn.Open();
 
-            OleDbCommand cmd = new OleDbCommand();
+            using OleDbCommand cmd = new OleDbCommand();
             cmd.Connection = conn;
+            cmd.Transaction = conn.BeginTransaction();
             cmd.CommandType = CommandType.Text;
             if (DBDAT_PROVIDER == "MSSQL")
             {
@@ -817,6 +834,7 @@ namespace TorneVan.COM
                 }
             }
 
+            cmd.Transaction.Commit();
             conn.Close();
 
             return 1;
@@ -831,7 +849,7 @@ namespace TorneVan.COM
             int lLimit = 100;
             int lOffset = 0;
 
-            OleDbConnection conn = new OleDbConnection();
+            using OleDbConnection conn = new OleDbConnection();
 
             if (DBDAT_PROVIDER == "MSSQL")
             {
@@ -851,8 +869,9 @@ namespace TorneVan.COM
 
             conn.Open();
 
-            OleDbCommand cmd = new OleDbCommand();
+            using OleDbCommand cmd = new OleDbCommand();
             cmd.Connection = conn;
+            cmd.Transaction = conn.BeginTransaction();
             cmd.CommandType = CommandType.Text;
             if (DBDAT_PROVIDER == "MSSQL")
             {
@@ -883,7 +902,7 @@ namespace TorneVan.COM
                         lOTPADTOIG_ONTO_NAZIV = lOTPADTOIG_ONTO_NAZIV.Substring(0, 120);
                     lOTPADTOIG_ONTO_NAZIV = lOTPADTOIG_ONTO_NAZIV.Replace("'", "");
                     // .Value throws InvalidOperationException when the county ID is absent, and
-                    // that aborts the refresh after the table has already been cleared.
+                    // that aborts the refresh; the table keeps its old rows.
                     lOTPADTOIG_ONTO_ZUPANIJAID = item.ZupanijaID.Value;
 
                     lSQL = "";
@@ -902,6 +921,7 @@ namespace TorneVan.COM
                 }
             }
 
+            cmd.Transaction.Commit();
             conn.Close();
 
 
@@ -918,7 +938,7 @@ namespace TorneVan.COM
             int lLimit = 100;
             int lOffset = 0;
 
-            OleDbConnection conn = new OleDbConnection();
+            using OleDbConnection conn = new OleDbConnection();
 
             if (DBDAT_PROVIDER == "MSSQL")
             {
@@ -938,8 +958,9 @@ namespace TorneVan.COM
 
             conn.Open();
 
-            OleDbCommand cmd = new OleDbCommand();
+            using OleDbCommand cmd = new OleDbCommand();
             cmd.Connection = conn;
+            cmd.Transaction = conn.BeginTransaction();
             cmd.CommandType = CommandType.Text;
             if (DBDAT_PROVIDER == "MSSQL")
             {
@@ -969,7 +990,7 @@ namespace TorneVan.COM
                     lOTPADTNAS_ONTO_NAZIV = lOTPADTNAS_ONTO_NAZIV.Replace("'", "");
                     lOTPADTNAS_ONTO_ZUPANIJAID = item.ZupanijaID.Value;
                     // Both the county and municipality IDs are required; a missing one throws and
-                    // leaves the table partly filled.
+                    // aborts the refresh, leaving the old rows in place.
                     lOTPADTNAS_ONTO_OPCINAGRADID = item.OpcinaGradID.Value;
 
 
@@ -989,6 +1010,7 @@ namespace TorneVan.COM
                 }
             }
 
+            cmd.Transaction.Commit();
             conn.Close();
 
 

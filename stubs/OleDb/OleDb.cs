@@ -10,7 +10,7 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
 {
-    public class OleDbConnection
+    public class OleDbConnection : IDisposable
     {
         internal SqliteConnection Sqlite;
 
@@ -27,6 +27,27 @@ namespace System.Data.OleDb
         public void Close()
         {
             Sqlite.Close();
+        }
+
+        public OleDbTransaction BeginTransaction()
+        {
+            return new OleDbTransaction { Sqlite = Sqlite.BeginTransaction() };
+        }
+
+        // Closing the SQLite connection rolls back a transaction that was not committed.
+        public void Dispose()
+        {
+            Sqlite?.Dispose();
+        }
+    }
+
+    public class OleDbTransaction
+    {
+        internal SqliteTransaction Sqlite;
+
+        public void Commit()
+        {
+            Sqlite.Commit();
         }
     }
 
@@ -46,9 +67,10 @@ namespace System.Data.OleDb
         }
     }
 
-    public class OleDbCommand
+    public class OleDbCommand : IDisposable
     {
         public OleDbConnection Connection { get; set; }
+        public OleDbTransaction Transaction { get; set; }
         public CommandType CommandType { get; set; }
         public string CommandText { get; set; }
         public OleDbParameterCollection Parameters { get; } = new OleDbParameterCollection();
@@ -57,12 +79,18 @@ namespace System.Data.OleDb
         {
             using (SqliteCommand command = Connection.Sqlite.CreateCommand())
             {
+                command.Transaction = Transaction?.Sqlite;
                 // SQL Server's "DELETE T" and Jet's "DELETE * FROM T" are SQLite's "DELETE FROM T".
                 command.CommandText = Regex.Replace(CommandText, @"^DELETE (\* FROM )?(\w+)$", "DELETE FROM $2");
                 foreach (object value in Parameters.Values)
                     command.Parameters.Add(new SqliteParameter { Value = value });
                 return command.ExecuteNonQuery();
             }
+        }
+
+        // Each call's SQLite command is released when the call ends, so nothing is held here.
+        public void Dispose()
+        {
         }
     }
 }
