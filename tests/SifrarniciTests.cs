@@ -10,7 +10,7 @@ using Xunit;
 namespace TorneVan.Tests
 {
     /// <summary>
-    /// The refresh jobs, each on a fresh local database made from 002_TorneVanCOM/sql/OTPADT.sql, the
+    /// The refresh jobs, each on a fresh local database made from TorneVan.COM/sql/OTPADT.sql, the
     /// table read back with SQL.
     /// </summary>
     [Collection("eOnto")]
