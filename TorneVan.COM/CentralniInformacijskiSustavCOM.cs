@@ -1054,11 +1054,11 @@ namespace TorneVan.COM
             // The search is filtered to the single company identifier passed in.
             pretraga.TvrtkeList = new string[] { oibmb };
 
-            CountResponse result2 = clientCOM.PretraziLokacijeCount(pretraga, username, token);
+            CountResponse countResponse = clientCOM.PretraziLokacijeCount(pretraga, username, token);
 
             // Negative or zero counts from the service are both returned as 0.
-            if (result2.result > 0)
-                result = result2.result;
+            if (countResponse.result > 0)
+                result = countResponse.result;
 
             return result;
 
@@ -1103,10 +1103,10 @@ namespace TorneVan.COM
 
             // The count is the length of the full list the service returns; this path does not use
             // the paged count call.
-            Lokacija[] result2 = clientCOM.GetLokacijeZaPravnuOsobu(username, token, oibmb);
+            Lokacija[] resultList = clientCOM.GetLokacijeZaPravnuOsobu(username, token, oibmb);
 
-            if (result2.Count() > 0)
-                result = result2.Count();
+            if (resultList.Count() > 0)
+                result = resultList.Count();
 
             return result;
 
@@ -1183,10 +1183,10 @@ namespace TorneVan.COM
             // ArgumentOutOfRangeException.
             pretraga.AktivanOd = new DateTime(godina, 1, 1);
 
-            CountResponse result2 = clientCOM.PretraziOntoCount(pretraga, lokacijaid, username, token);
+            CountResponse countResponse = clientCOM.PretraziOntoCount(pretraga, lokacijaid, username, token);
 
-            if (result2.result > 0)
-                result = result2.result;
+            if (countResponse.result > 0)
+                result = countResponse.result;
 
             return result;
 
@@ -1263,10 +1263,10 @@ namespace TorneVan.COM
             pretraga.NastanakOd = nastanakod;
             pretraga.NastanakDo = nastanakdo;
 
-            CountResponse result2 = clientCOM.PretraziPLOCount(pretraga, lokacijaid, username, token);
+            CountResponse countResponse = clientCOM.PretraziPLOCount(pretraga, lokacijaid, username, token);
 
-            if (result2.result > 0)
-                result = result2.result;
+            if (countResponse.result > 0)
+                result = countResponse.result;
 
             return result;
 
@@ -1317,8 +1317,7 @@ namespace TorneVan.COM
                 result[i] = "0";
             }
 
-            int varoooh = 0;
-            string parooh = "";
+            string oznakeH = "";
 
             PLOResponse item = clientCOM.GetPrateciList(ploid, null, username, token);
 
@@ -1336,10 +1335,9 @@ namespace TorneVan.COM
                 // become "3,7,12". With no marks the result is "" rather than "0".
                 for (int i = 0; i < item.PrateciList.OznakeH.Count(); i++)
                 {
-                    varoooh = item.PrateciList.OznakeH[i];
-                    if (parooh != "")
-                        parooh += ",";
-                    parooh += varoooh.ToString();
+                    if (oznakeH != "")
+                        oznakeH += ",";
+                    oznakeH += item.PrateciList.OznakeH[i].ToString();
                 }
 
                 result[20] = item.PrateciList.KolicinaOtpadaKg.ToString();
@@ -1347,7 +1345,7 @@ namespace TorneVan.COM
                 result[22] = item.PrateciList.NacinOdredivanjaMaseID.ToString();
                 result[23] = item.PrateciList.TipOtpadaID.ToString();
 
-                result[24] = parooh;
+                result[24] = oznakeH;
 
                 result[25] = item.PrateciList.FizikalnoSvojstvoID.ToString();
                 result[26] = item.PrateciList.FizikalnoSvojstvoOstalo == null ? "" : item.PrateciList.FizikalnoSvojstvoOstalo;
@@ -1436,8 +1434,7 @@ namespace TorneVan.COM
                 result[i] = "0";
             }
 
-            int varoooh = 0;
-            string parooh = "";
+            string oznakeH = "";
 
             PrateciListInput prInput = new PrateciListInput();
 
@@ -1498,10 +1495,9 @@ namespace TorneVan.COM
                 // DohvatiPLOCOM.
                 for (int i = 0; i < item.PrateciList.OznakeH.Count(); i++)
                 {
-                    varoooh = item.PrateciList.OznakeH[i];
-                    if (parooh != "")
-                        parooh += ",";
-                    parooh += varoooh.ToString();
+                    if (oznakeH != "")
+                        oznakeH += ",";
+                    oznakeH += item.PrateciList.OznakeH[i].ToString();
                 }
 
                 result[20] = item.PrateciList.KolicinaOtpadaKg.ToString();
@@ -1509,7 +1505,7 @@ namespace TorneVan.COM
                 result[22] = item.PrateciList.NacinOdredivanjaMaseID.ToString();
                 result[23] = item.PrateciList.TipOtpadaID.ToString();
 
-                result[24] = parooh;
+                result[24] = oznakeH;
 
                 result[25] = item.PrateciList.FizikalnoSvojstvoID.ToString();
                 result[26] = item.PrateciList.FizikalnoSvojstvoOstalo == null ? "" : item.PrateciList.FizikalnoSvojstvoOstalo;
