@@ -1355,9 +1355,7 @@ namespace TorneVan.COM
 
                 result[40] = item.PrateciList.CustomERPIDPredavatelja == null ? "" : item.PrateciList.CustomERPIDPredavatelja;
                 result[41] = item.PrateciList.Predavatelj.Naziv == null ? "" : item.PrateciList.Predavatelj.Naziv;
-                // ToString() on the party type never returns null, so the "" fallback on this slot
-                // never applies.
-                result[42] = item.PrateciList.Predavatelj.Tip.ToString() == null ? "" : item.PrateciList.Predavatelj.Tip.ToString();
+                result[42] = item.PrateciList.Predavatelj.Tip.ToString();
                 result[43] = item.PrateciList.Predavatelj.OIB == null ? "" : item.PrateciList.Predavatelj.OIB;
                 result[44] = item.PrateciList.Predavatelj.MB == null ? "" : item.PrateciList.Predavatelj.MB;
 
@@ -1377,7 +1375,7 @@ namespace TorneVan.COM
 
                 result[60] = item.PrateciList.CustomERPIDPrijevoznika == null ? "" : item.PrateciList.CustomERPIDPrijevoznika;
                 result[61] = item.PrateciList.Prijevoznik.Naziv == null ? "" : item.PrateciList.Prijevoznik.Naziv;
-                result[62] = item.PrateciList.Prijevoznik.Tip.ToString() == null ? "" : item.PrateciList.Prijevoznik.Tip.ToString();
+                result[62] = item.PrateciList.Prijevoznik.Tip.ToString();
                 result[63] = item.PrateciList.Prijevoznik.OIB == null ? "" : item.PrateciList.Prijevoznik.OIB;
                 result[64] = item.PrateciList.Prijevoznik.MB == null ? "" : item.PrateciList.Prijevoznik.MB;
 
@@ -1387,9 +1385,9 @@ namespace TorneVan.COM
                 // Slot 68 is always empty; it is kept so the positions after it stay fixed.
                 result[68] = "";
 
-                result[69] = item.PrateciList.VrstaDjelatnostiPrijevoznikId.ToString() == null ? "" : item.PrateciList.VrstaDjelatnostiPrijevoznikId.ToString();
+                result[69] = item.PrateciList.VrstaDjelatnostiPrijevoznikId.ToString();
 
-                result[70] = item.PrateciList.NacinPrijevozaID.ToString() == null ? "" : item.PrateciList.NacinPrijevozaID.ToString();
+                result[70] = item.PrateciList.NacinPrijevozaID.ToString();
                 result[71] = item.PrateciList.RegistarskaOznaka == null ? "" : item.PrateciList.RegistarskaOznaka;
                 result[72] = item.PrateciList.PrijevoznikPreuzeo == null ? "" : item.PrateciList.PrijevoznikPreuzeo;
                 result[73] = item.PrateciList.PrijevoznikPredao == null ? "" : item.PrateciList.PrijevoznikPredao;
@@ -1401,7 +1399,7 @@ namespace TorneVan.COM
 
                 result[80] = item.PrateciList.CustomERPIDPreuzimatelja == null ? "" : item.PrateciList.CustomERPIDPreuzimatelja;
                 result[81] = item.PrateciList.Preuzimatelj.Naziv == null ? "" : item.PrateciList.Preuzimatelj.Naziv;
-                result[82] = item.PrateciList.Preuzimatelj.Tip.ToString() == null ? "" : item.PrateciList.Preuzimatelj.Tip.ToString();
+                result[82] = item.PrateciList.Preuzimatelj.Tip.ToString();
                 result[83] = item.PrateciList.Preuzimatelj.OIB == null ? "" : item.PrateciList.Preuzimatelj.OIB;
                 result[84] = item.PrateciList.Preuzimatelj.MB == null ? "" : item.PrateciList.Preuzimatelj.MB;
 
@@ -1410,7 +1408,7 @@ namespace TorneVan.COM
                 result[87] = item.PrateciList.PreuzimateljKontaktPodaci == null ? "" : item.PrateciList.PreuzimateljKontaktPodaci;
                 result[88] = item.PrateciList.PreuzimateljOdgovornaOsoba == null ? "" : item.PrateciList.PreuzimateljOdgovornaOsoba;
 
-                result[89] = item.PrateciList.VrstaDjelatnostiPreuzimateljId.ToString() == null ? "" : item.PrateciList.VrstaDjelatnostiPreuzimateljId.ToString();
+                result[89] = item.PrateciList.VrstaDjelatnostiPreuzimateljId.ToString();
 
             }
 
@@ -1515,7 +1513,7 @@ namespace TorneVan.COM
 
                 result[40] = item.PrateciList.CustomERPIDPredavatelja == null ? "" : item.PrateciList.CustomERPIDPredavatelja;
                 result[41] = item.PrateciList.Predavatelj.Naziv == null ? "" : item.PrateciList.Predavatelj.Naziv;
-                result[42] = item.PrateciList.Predavatelj.Tip.ToString() == null ? "" : item.PrateciList.Predavatelj.Tip.ToString();
+                result[42] = item.PrateciList.Predavatelj.Tip.ToString();
                 result[43] = item.PrateciList.Predavatelj.OIB == null ? "" : item.PrateciList.Predavatelj.OIB;
                 result[44] = item.PrateciList.Predavatelj.MB == null ? "" : item.PrateciList.Predavatelj.MB;
 
@@ -1535,7 +1533,7 @@ namespace TorneVan.COM
 
                 result[60] = item.PrateciList.CustomERPIDPrijevoznika == null ? "" : item.PrateciList.CustomERPIDPrijevoznika;
                 result[61] = item.PrateciList.Prijevoznik.Naziv == null ? "" : item.PrateciList.Prijevoznik.Naziv;
-                result[62] = item.PrateciList.Prijevoznik.Tip.ToString() == null ? "" : item.PrateciList.Prijevoznik.Tip.ToString();
+                result[62] = item.PrateciList.Prijevoznik.Tip.ToString();
                 result[63] = item.PrateciList.Prijevoznik.OIB == null ? "" : item.PrateciList.Prijevoznik.OIB;
                 result[64] = item.PrateciList.Prijevoznik.MB == null ? "" : item.PrateciList.Prijevoznik.MB;
 
@@ -1545,9 +1543,9 @@ namespace TorneVan.COM
                 // Slot 68 is always empty here as well, matching the retrieval layout.
                 result[68] = "";
 
-                result[69] = item.PrateciList.VrstaDjelatnostiPrijevoznikId.ToString() == null ? "" : item.PrateciList.VrstaDjelatnostiPrijevoznikId.ToString();
+                result[69] = item.PrateciList.VrstaDjelatnostiPrijevoznikId.ToString();
 
-                result[70] = item.PrateciList.NacinPrijevozaID.ToString() == null ? "" : item.PrateciList.NacinPrijevozaID.ToString();
+                result[70] = item.PrateciList.NacinPrijevozaID.ToString();
                 result[71] = item.PrateciList.RegistarskaOznaka == null ? "" : item.PrateciList.RegistarskaOznaka;
                 result[72] = item.PrateciList.PrijevoznikPreuzeo == null ? "" : item.PrateciList.PrijevoznikPreuzeo;
                 result[73] = item.PrateciList.PrijevoznikPredao == null ? "" : item.PrateciList.PrijevoznikPredao;
@@ -1559,7 +1557,7 @@ namespace TorneVan.COM
 
                 result[80] = item.PrateciList.CustomERPIDPreuzimatelja == null ? "" : item.PrateciList.CustomERPIDPreuzimatelja;
                 result[81] = item.PrateciList.Preuzimatelj.Naziv == null ? "" : item.PrateciList.Preuzimatelj.Naziv;
-                result[82] = item.PrateciList.Preuzimatelj.Tip.ToString() == null ? "" : item.PrateciList.Preuzimatelj.Tip.ToString();
+                result[82] = item.PrateciList.Preuzimatelj.Tip.ToString();
                 result[83] = item.PrateciList.Preuzimatelj.OIB == null ? "" : item.PrateciList.Preuzimatelj.OIB;
                 result[84] = item.PrateciList.Preuzimatelj.MB == null ? "" : item.PrateciList.Preuzimatelj.MB;
 
@@ -1568,7 +1566,7 @@ namespace TorneVan.COM
                 result[87] = item.PrateciList.PreuzimateljKontaktPodaci == null ? "" : item.PrateciList.PreuzimateljKontaktPodaci;
                 result[88] = item.PrateciList.PreuzimateljOdgovornaOsoba == null ? "" : item.PrateciList.PreuzimateljOdgovornaOsoba;
 
-                result[89] = item.PrateciList.VrstaDjelatnostiPreuzimateljId.ToString() == null ? "" : item.PrateciList.VrstaDjelatnostiPreuzimateljId.ToString();
+                result[89] = item.PrateciList.VrstaDjelatnostiPreuzimateljId.ToString();
 
             }
 
